@@ -1,0 +1,1 @@
+<%@ Page Title="CRM" MasterPageFile="CRM.master" %>

@@ -1,0 +1,1 @@
+<%@ Control Inherits="CRMMenu" %><a href="CRM.aspx">CRM</a>

@@ -1,0 +1,3 @@
+public partial class CRMMenu : System.Web.UI.UserControl
+{
+}

@@ -1,0 +1,1 @@
+<%@ Page Title="Home" MasterPageFile="Site.master" %>

@@ -1,0 +1,1 @@
+<%@ Control Inherits="Footer" %><p>Footer</p>

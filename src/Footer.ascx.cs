@@ -1,0 +1,3 @@
+public partial class Footer : System.Web.UI.UserControl
+{
+}

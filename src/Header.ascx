@@ -1,0 +1,1 @@
+<%@ Control Inherits="Header" %><h1>Site</h1>
