@@ -18,6 +18,5 @@ public partial class CRM : System.Web.UI.MasterPage
 
   protected void Page_Load(object sender, EventArgs e)
   {
-    bool isPostBack = Page.IsPostBack;
   }
 }
