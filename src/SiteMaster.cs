@@ -19,7 +19,7 @@ public partial class SiteMaster : System.Web.UI.MasterPage
   {
     if (!Page.IsPostBack)
     {
-      HtmlAnchor anchor = (HtmlAnchor)(Page.Master.FindControl("anchor" + Page.Title));
+      HtmlAnchor anchor = (HtmlAnchor)Page.Master.FindControl("anchor" + Page.Title);
       if (anchor != null)
       {
         anchor.Attributes.Add("class", "menuLinkActive");
